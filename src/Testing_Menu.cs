@@ -13,6 +13,9 @@ public class Testing_Menu : MonoBehaviour {
 		
 		// GetMouseButtonDown is true only during the frame the left button goes down.
 		if(Input.GetMouseButtonDown(0)) {
+			if(home.GetScreenRect().Contains(Input.mousePosition)) {
+				Application.LoadLevel("Menu 1");
+			}
 		}
 	}
 }

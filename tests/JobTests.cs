@@ -43,14 +43,18 @@ public class JobTests
 	}
 
 	[Fact]
-	public void HomeButtonLoadsMenuOnlyOnALeftPressOverIt ()
+	public void HomeButtonsLoadMenuOnlyOnALeftPressOverThem ()
 	{
-		//	At 1280x800 the win screen's Home button is 144x83 at 0,0.
-		GameWin win = StartedWinScreen(1280, 800);
+		//	At 1280x800 the win screen's Home button is 144x83 at 0,0, as the testing menu's home is in its scene.
+		Testing_Menu menu = new Testing_Menu { home = new GUITexture { pixelInset = new Rect(0, 0, 144f, 83f) } };
+		Call(menu, "Start");
 
-		Assert.Equal("Menu 1", Frame(win, 10f, 10f, 0));
-		Assert.Null(Frame(win, 200f, 100f, 0));
-		Assert.Null(Frame(win, 10f, 10f, -1));
+		foreach (MonoBehaviour script in new MonoBehaviour[] { StartedWinScreen(1280, 800), menu })
+		{
+			Assert.Equal("Menu 1", Frame(script, 10f, 10f, 0));
+			Assert.Null(Frame(script, 200f, 100f, 0));
+			Assert.Null(Frame(script, 10f, 10f, -1));
+		}
 	}
 
 	[Fact]
