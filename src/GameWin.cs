@@ -38,7 +38,7 @@ public class GameWin : MonoBehaviour
 		//		game object seems to have moved, change the values of Game GUIPageWidth and Game GUIPageHeight
 		//		to the proper values for the Unity GUI Page
 		
-		GuiTextureSizer(Bg			, 1280f		, 800f);
+		GuiTextureSizer(Bg			, GUIPageWidth	, GUIPageHeight);
 		// The title takes 444/1280 of the screen width and 78/800 of its height, so at 1920x1080
 		// it is 666 by 105.3 pixels.
 		GuiTextureSizer(Ttl 		, 444f		, 78f);
