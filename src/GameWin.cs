@@ -56,7 +56,7 @@ public class GameWin : MonoBehaviour
 	/// Only the inset size is scaled; x and y are reset to 0. It runs once from Start, so a later
 	/// resolution change keeps the old sizes.
 	/// </summary>
-	void GuiTextureSizer (GUITexture GUITextureName, float GUITextureWidth, float GUITextureHeight)
+	void GuiTextureSizer (GUITexture GUITextureToSize, float GUITextureWidth, float GUITextureHeight)
 	{
 		//	This function is used to position and size the textures correctly depending upon whether the game is running
 		//	in fullscreen mode or if the game is not running in fullscreen mode (windowed).
@@ -77,7 +77,7 @@ public class GameWin : MonoBehaviour
 		//		running the same code, and in all resolutions.  
 		
 		
-		GUITextureName.pixelInset = new Rect (0, 0, Screen.width*(GUITextureWidth/GUIPageWidth), Screen.height*(GUITextureHeight/GUIPageHeight));
+		GUITextureToSize.pixelInset = new Rect (0, 0, Screen.width*(GUITextureWidth/GUIPageWidth), Screen.height*(GUITextureHeight/GUIPageHeight));
 	}
 	
 
